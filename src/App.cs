@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace Portable
 {
-	public class App : Xamarin.Forms.Application
+	public class App : Application
 	{
 		public App()
 		{
