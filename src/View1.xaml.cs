@@ -1,7 +1,6 @@
 using System.Linq;
 
 using Xamarin.Forms;
-using System.Collections.Generic;
 
 
 namespace Portable
