@@ -15,7 +15,7 @@ namespace Portable
                 
                     byte index = 0;
 
-                    var data = Enumerable.Repeat("Item ", 100).Select(i => i += index++).ToList();
+                    var data = Enumerable.Repeat("Item ", 100).Select(i => i + index++).ToList();
 
                     // Entries are "Item 0" to "Item 99"; index is a byte, so counts past 256 would
                     // wrap and repeat names.
