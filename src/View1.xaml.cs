@@ -10,20 +10,18 @@ namespace Portable
 
         public View1()
         {
-            {
-                this.InitializeComponent();
-                
-                    byte index = 0;
+			this.InitializeComponent();
 
-                    var data = Enumerable.Repeat("Item ", 100).Select(i => i + index++).ToList();
+			byte index = 0;
 
-                    // Entries are "Item 0" to "Item 99"; index is a byte, so counts past 256 would
-                    // wrap and repeat names.
-                    List.ItemsSource = data;
+			var data = Enumerable.Repeat("Item ", 100).Select(i => i + index++).ToList();
 
-                    // Selects "Item 4", the fifth entry; needs at least five items.
-                    List.SelectedItems.Add(data[4]);
-            }
+			// Entries are "Item 0" to "Item 99"; index is a byte, so counts past 256 would
+			// wrap and repeat names.
+			List.ItemsSource = data;
+
+			// Selects "Item 4", the fifth entry; needs at least five items.
+			List.SelectedItems.Add(data[4]);
         }
     }
 }
